@@ -1,0 +1,7 @@
+namespace Celeste.Mod.arSEnic;
+
+/// <summary>
+/// Empty, so no fields are added to save data.
+/// </summary>
+public class arSEnicModuleSaveData : EverestModuleSaveData {
+}
